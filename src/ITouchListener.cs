@@ -1,0 +1,6 @@
+/// <summary>
+/// A script that takes the scene's touches.
+/// </summary>
+public interface ITouchListener
+{
+}

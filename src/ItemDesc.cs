@@ -1,0 +1,6 @@
+/// <summary>
+/// Description of one shop item.
+/// </summary>
+public class ItemDesc
+{
+}
